@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using Xunit;
 
@@ -7,8 +6,6 @@ using Xunit;
 /// </summary>
 public class BranchTests : SceneTest
 {
-	static readonly string NL = Environment.NewLine;
-
 	[Fact]
 	public void NumberLocksPlayOneRefusalPerWrongDialAndWaitForFlag0Clear()
 	{

@@ -8,8 +8,6 @@ using Xunit;
 /// </summary>
 public class JobTests : SceneTest
 {
-	static readonly string NL = Environment.NewLine;
-
 	[Fact]
 	public void Job01_NewGameFadesIntoRoom1()
 	{

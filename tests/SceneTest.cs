@@ -29,6 +29,8 @@ public abstract class SceneTest : IDisposable
 		Console.SetOut(console);
 	}
 
+	protected static readonly string NL = Environment.NewLine;
+
 	protected static bool[] Flags
 	{
 		get { return FlagManager.Instance.flags; }
