@@ -198,19 +198,20 @@ public class JobTests : SceneTest
 			(Add<item8>(), 14), (Add<item9>(), 16), (Add<item10>(), 18) };
 		var usedUp = new (MonoBehaviour icon, int flag, int used)[] {
 			(Add<item2>(), 2, 61), (Add<item3>(), 4, 62), (Add<item4>(), 6, 63) };
+		MonoBehaviour[] icons = shown.Select(s => s.icon).Concat(usedUp.Select(u => u.icon)).ToArray();
 		item2kieru stickInRoom = Add<item2kieru>();
 		Engine.Frame(0);
-		Assert.All(shown.Select(s => s.icon).Concat(usedUp.Select(u => u.icon)), icon => Assert.False(icon.renderer.enabled));
+		Assert.All(icons, icon => Assert.False(icon.renderer.enabled));
 		Assert.True(stickInRoom.renderer.enabled);
 		foreach (var s in shown) Flags[s.flag] = true;
 		foreach (var u in usedUp) Flags[u.flag] = true;
 		Engine.Frame(0);
-		Assert.All(shown.Select(s => s.icon).Concat(usedUp.Select(u => u.icon)), icon => Assert.True(icon.renderer.enabled));
+		Assert.All(icons, icon => Assert.True(icon.renderer.enabled));
 		Assert.False(stickInRoom.renderer.enabled);
 		foreach (var s in shown) Flags[s.flag] = false;
 		foreach (var u in usedUp) Flags[u.used] = true;
 		Engine.Frame(0);
-		Assert.All(shown.Select(s => s.icon).Concat(usedUp.Select(u => u.icon)), icon => Assert.False(icon.renderer.enabled));
+		Assert.All(icons, icon => Assert.False(icon.renderer.enabled));
 
 		item1kakusi first = Add<item1kakusi>();
 		item2kakusi second = Add<item2kakusi>();
