@@ -13,9 +13,8 @@ public class item3waku : MonoBehaviour {
 	}
 	
 	void OnMouseDown(){
-		// Unlike items 2 and 4, no used-up flag blocks selection, so this frame can still be
-		// selected after flag 62 is set.
-		if(FlagManager.Instance.flags[4] == true && FlagManager.Instance.flags[32] == false){
+		// Needs item 3 owned (flag 4), frame off, and not yet used up (flag 62 unset).
+		if(FlagManager.Instance.flags[4] == true && FlagManager.Instance.flags[32] == false && FlagManager.Instance.flags[62] == false){
 			renderer.enabled = true;
 			FlagManager.Instance.flags[20] = false;
 			FlagManager.Instance.flags[21] = false;

@@ -75,13 +75,15 @@ public class BranchTests : SceneTest
 	{
 		Add<FlagManager>();
 		item2waku stick = Add<item2waku>();
+		item3waku battery = Add<item3waku>();
 		item4waku driver = Add<item4waku>();
 		Engine.Frame(0);
-		Flags[2] = Flags[61] = Flags[6] = Flags[63] = true;
+		Flags[2] = Flags[61] = Flags[4] = Flags[62] = Flags[6] = Flags[63] = true;
 		Engine.Click(stick.gameObject);
+		Engine.Click(battery.gameObject);
 		Engine.Click(driver.gameObject);
-		Assert.False(stick.renderer.enabled || driver.renderer.enabled);
-		Assert.Equal(new[] { 2, 6, 61, 63 }, SetFlags());
+		Assert.False(stick.renderer.enabled || battery.renderer.enabled || driver.renderer.enabled);
+		Assert.Equal(new[] { 2, 4, 6, 61, 62, 63 }, SetFlags());
 	}
 
 	[Fact]
