@@ -4,12 +4,12 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// One test for each job of the game (../shared/JOBS.md), in its order.
+/// One test for each job of the game.
 /// </summary>
 public class JobTests : SceneTest
 {
 	[Fact]
-	public void Job01_NewGameFadesIntoRoom1()
+	public void NewGameFadesIntoRoom1()
 	{
 		Add<FadeManager>();
 		newgame button = Add<newgame>();
@@ -23,7 +23,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job02_ContinueLoadsTheSavedRoomOnly()
+	public void ContinueLoadsTheSavedRoomOnly()
 	{
 		PlayerPrefs.SetInt("yokusitu", 1);
 		Add<FadeManager>();
@@ -42,7 +42,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job03_ScenesStartOnTheirFirstCamera()
+	public void ScenesStartOnTheirFirstCamera()
 	{
 		cameraseigyo room = Add<cameraseigyo>();
 		Camera[] cameras = Fields<Camera>(room).ToArray();
@@ -61,7 +61,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job04_MusicButtonStopsAndRestartsTheMusic()
+	public void MusicButtonStopsAndRestartsTheMusic()
 	{
 		Add<FlagManager>();
 		AudioSource music = new GameObject("BGM").AddComponent<AudioSource>();
@@ -76,7 +76,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job05_ShareHandsOnTextStoreLinkAndImage()
+	public void ShareHandsOnTextStoreLinkAndImage()
 	{
 		Engine.Click(Add<ShareButton>().gameObject);
 		string shared = Printed();
@@ -85,7 +85,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job06_SceneSetUpLeavesOnlyItsFlags()
+	public void SceneSetUpLeavesOnlyItsFlags()
 	{
 		Add<FlagManager>();
 		Array.Fill(Flags, true);
@@ -106,7 +106,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job07_LoadingMarkerGoesSixSecondsAfterItStarts()
+	public void LoadingMarkerGoesSixSecondsAfterItStarts()
 	{
 		Add<nowload>();
 		Engine.Frame(0);
@@ -117,7 +117,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job08_ViewButtonsSwitchCamerasWithTheirSound()
+	public void ViewButtonsSwitchCamerasWithTheirSound()
 	{
 		Add<FlagManager>();
 		Switches(Add<botan1osi>(), "Camera05", "Camera06", "ClickSound");
@@ -148,7 +148,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job09_PickingUpSetsTheItemFlag()
+	public void PickingUpSetsTheItemFlag()
 	{
 		Add<FlagManager>();
 		item1get ball = Add<item1get>();
@@ -190,7 +190,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job10_InventoryIconsFollowTheirFlagsEveryFrame()
+	public void InventoryIconsFollowTheirFlagsEveryFrame()
 	{
 		Add<FlagManager>();
 		var shown = new (MonoBehaviour icon, int flag)[] {
@@ -240,7 +240,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job11_SelectingAHeldItemTogglesItsFrameAndPair()
+	public void SelectingAHeldItemTogglesItsFrameAndPair()
 	{
 		Add<FlagManager>();
 		var frames = new (MonoBehaviour frame, int held)[] {
@@ -272,7 +272,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job12_UsingTheSelectedItem()
+	public void UsingTheSelectedItem()
 	{
 		Add<FlagManager>();
 		void Use(MonoBehaviour script, int[] selected, string from, string to, string sound, params int[] sets)
@@ -310,7 +310,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job13_CloseUpOpensForTheHeldItemOneAtATime()
+	public void CloseUpOpensForTheHeldItemOneAtATime()
 	{
 		Add<FlagManager>();
 		aboutitem1 about = Add<aboutitem1>();
@@ -338,7 +338,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job14_NumberLockOneOpensOn5283()
+	public void NumberLockOneOpensOn5283()
 	{
 		Add<FlagManager>();
 		MonoBehaviour[] dials = { Add<NumberTextureCycler1>(), Add<NumberTextureCycler2>(), Add<PuzzleOneSwitchThree>(), Add<PuzzleOneSwitchFour>() };
@@ -353,7 +353,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job15_NumberLockTwoOpensOn358()
+	public void NumberLockTwoOpensOn358()
 	{
 		Add<FlagManager>();
 		MonoBehaviour[] dials = { Add<PuzzleTwoSwitchOne>(), Add<PuzzleTwoSwitchTwo>(), Add<PuzzleTwoSwitchThree>() };
@@ -365,7 +365,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job16_NumberLockThreeOpensOn747()
+	public void NumberLockThreeOpensOn747()
 	{
 		Add<FlagManager>();
 		MonoBehaviour[] dials = { Add<PuzzleThreeSwitchOne>(), Add<PuzzleThreeSwitchTwo>(), Add<PuzzleThreeSwitchThree>() };
@@ -377,7 +377,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job17_ColourBoxAndNumberCheckOpen()
+	public void ColourBoxAndNumberCheckOpen()
 	{
 		Add<FlagManager>();
 		MonoBehaviour[] colours = { Add<irobotan3>(), Add<irobotan4>() };
@@ -393,7 +393,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job18_PictureDialsStepWrapAndFlagTheirMark()
+	public void PictureDialsStepWrapAndFlagTheirMark()
 	{
 		Add<FlagManager>();
 		Dial(Add<EnglishPuzzle1>(), 6, 20, 1);
@@ -407,7 +407,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job19_PressedButtonsHideUntilAnyRelease()
+	public void PressedButtonsHideUntilAnyRelease()
 	{
 		MonoBehaviour[] hiders = {
 			Add<ButtonHider1>(), Add<ButtonHider2>(), Add<ButtonHider3>(), Add<ButtonHider4>(), Add<ButtonHider5>(),
@@ -436,7 +436,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job20_BoxTurnsWhileTheButtonIsHeld()
+	public void BoxTurnsWhileTheButtonIsHeld()
 	{
 		box1botan1 box = Add<box1botan1>();
 		Engine.Press(box.gameObject);
@@ -449,7 +449,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void Job21_ExitDoorFadesIntoTheEnding()
+	public void ExitDoorFadesIntoTheEnding()
 	{
 		Add<FadeManager>();
 		Engine.Click(Add<no1deguti>().gameObject);
